@@ -405,7 +405,7 @@ namespace Annonceur.Explorer
             frm.ShowDialog();
         }
 
-        private static string CombineInFolder(string folder, string filename)
+        internal static string CombineInFolder(string folder, string filename)
         {
             // Resolves the combined path and rejects any result outside the folder, so a file name
             // taken from a script such as "..\x" or an absolute path cannot read or write
