@@ -11,7 +11,7 @@ namespace Annonceur.Explorer.Tests
         [Fact]
         public void ScriptSavedThenLoadedKeepsItsRowsAndReadsTheTypeWhateverItsCase()
         {
-            var folder = Path.Combine(Path.GetTempPath(), "annonceur-explorer-tests", Guid.NewGuid().ToString());
+            var folder = Path.Combine(Ui.Targets, "script");
             var script = new Script();
             script.Files.Add(new ScriptFile { Nom = "a.png", Type = ScriptFileType.Image, NbFois = 1, Duree = 7 });
             script.Files.Add(new ScriptFile { Nom = "b.mp4", Type = ScriptFileType.Video, NbFois = 3, Duree = 1 });
