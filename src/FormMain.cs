@@ -576,9 +576,9 @@ namespace Annonceur.Explorer
                 // it rather than hit-testing again.
                 this._dragOverItem = item.Item;
                 
-                // Dropping a script is allowed only over an existing subfolder item; over empty
-                // space the effect is None.
-                e.Effect = this._dragOverItem != null ? DragDropEffects.Copy : DragDropEffects.None;
+                // A script can be dropped over a subfolder item or, once a target is selected, over
+                // empty space, where the drop creates a subfolder named after the script.
+                e.Effect = this._preferences.SelectedTarget != null ? DragDropEffects.Copy : DragDropEffects.None;
             }
         }
         
