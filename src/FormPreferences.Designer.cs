@@ -62,7 +62,6 @@ namespace Annonceur.Explorer
             this.DureeParDefautNumericUpDown.Name = "DureeParDefautNumericUpDown";
             this.DureeParDefautNumericUpDown.Size = new System.Drawing.Size(60, 20);
             this.DureeParDefautNumericUpDown.TabIndex = 1;
-            this.DureeParDefautNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.DureeParDefautNumericUpDown.Value = new decimal(new int[] {
             1,
             0,
