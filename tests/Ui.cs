@@ -26,7 +26,7 @@ namespace Annonceur.Explorer.Tests
 
         protected Ui()
         {
-            foreach (var folder in new[] { FormMain.MyScriptsFolder, Utility.Preferences.PreferencesFolder, Targets })
+            foreach (var folder in new[] { FormMain.MyScriptsFolder, Utility.Preferences.PreferencesFolder, Targets, Path.Combine(Home, ".local") })
             {
                 if (Directory.Exists(folder))
                 {
@@ -34,9 +34,10 @@ namespace Annonceur.Explorer.Tests
                 }
             }
             Directory.CreateDirectory(Targets);
-            // The program's user settings go back to their defaults (Properties.Settings is internal).
+            // With their file gone (~/.local under Mono), the program's user settings reload as their
+            // defaults (Properties.Settings is internal).
             var settings = (System.Configuration.ApplicationSettingsBase)typeof(FormMain).Assembly.GetType("Annonceur.Explorer.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings.Reset();
+            settings.Reload();
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             _timer.Tick += (sender, e) => AnswerOpenDialogs();
             _timer.Start();
