@@ -150,13 +150,17 @@ namespace Annonceur.Explorer
 
                         PictureBoxImage.Visible = false;
 
-                        // The source is set only on the first pass; repeats replay the loaded
-                        // media from MediaEnded.
+                        // The source is set only on the first pass; a repeat rewinds the loaded
+                        // media to its start, where a clip that has ended would otherwise stay.
                         if (_playCount == 0)
                         {
                             UserControlVideo1.MediaElement.Source = new Uri(Path.Combine(_scriptFolder, _script.Files[_playIndex].Nom));
 
                             ElementHost1.Visible = true;
+                        }
+                        else
+                        {
+                            UserControlVideo1.MediaElement.Position = TimeSpan.Zero;
                         }
 
                         UserControlVideo1.MediaElement.Play();
