@@ -227,6 +227,8 @@ namespace Annonceur.Explorer
 
                     case System.Windows.Forms.DialogResult.Yes:
                         Save();
+                        // Save leaves the button enabled when it fails; the form then stays open.
+                        e.Cancel = SaveToolStripButton.Enabled;
                         break;
 
                     case System.Windows.Forms.DialogResult.Cancel:

@@ -119,6 +119,11 @@ namespace Annonceur.Explorer.Tests
             Assert.Equal("a.png:1:5,b.mp4:2:1,c.png:1:5", Saved());
             Assert.True(File.Exists(Path.Combine(_folder, "a.png")));
             Assert.True(Item(_editor, "SaveToolStripButton").Enabled);
+
+            // Closing and answering Yes keeps the editor open when the save fails.
+            Answer(DialogResult.Yes);
+            _editor.Close();
+            Assert.True(_editor.Visible);
         }
 
         [Fact]
