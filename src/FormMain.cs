@@ -81,10 +81,12 @@ namespace Annonceur.Explorer
 
         private void FormMain_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Properties.Settings.Default.MainWidth = Width;
-            Properties.Settings.Default.MainHeight = Height;
-            Properties.Settings.Default.MainTop = Top;
-            Properties.Settings.Default.MainLeft = Left;
+            // A minimized window's own bounds lie off screen; the bounds it restores to are saved.
+            var bounds = WindowState == FormWindowState.Minimized ? RestoreBounds : Bounds;
+            Properties.Settings.Default.MainWidth = bounds.Width;
+            Properties.Settings.Default.MainHeight = bounds.Height;
+            Properties.Settings.Default.MainTop = bounds.Top;
+            Properties.Settings.Default.MainLeft = bounds.Left;
             Properties.Settings.Default.MyScriptsListViewView = MyScriptsListView.View;
             Properties.Settings.Default.TargetsListViewView = TargetsListView.View;
             Properties.Settings.Default.MainSliptterDistance = MainsSplitContainer.SplitterDistance;
@@ -297,6 +299,7 @@ namespace Annonceur.Explorer
             }
             catch (Exception ex)
             {
+                e.CancelEdit = true;
                 MessageBox.Show(ex.Message, "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -532,6 +535,7 @@ namespace Annonceur.Explorer
             }
             catch (Exception ex)
             {
+                e.CancelEdit = true;
                 MessageBox.Show(ex.Message, "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
