@@ -132,7 +132,9 @@ namespace Annonceur.Explorer
 
                                 memoryStream.Seek(0, SeekOrigin.Begin);
 
+                                var previousImage = PictureBoxImage.Image;
                                 PictureBoxImage.Image = Image.FromStream(memoryStream);
+                                previousImage?.Dispose();
                             }
 
                             PictureBoxImage.Visible = true;
