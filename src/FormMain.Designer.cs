@@ -18,7 +18,7 @@ namespace Annonceur.Explorer
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.Windows.Forms.ToolStrip MyScripsToolStrip;
+            System.Windows.Forms.ToolStrip MyScriptsToolStrip;
             System.Windows.Forms.ToolStripButton MyScriptsAddToolStripButton;
             System.Windows.Forms.ToolStripButton MyScriptsImportToolStripButton;
             System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
@@ -43,7 +43,7 @@ namespace Annonceur.Explorer
             this.MyScriptsViewDetailsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.TargetViewListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.TargetsViewIconsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.MainsSplitContainer = new System.Windows.Forms.SplitContainer();
+            this.MainSplitContainer = new System.Windows.Forms.SplitContainer();
             this.MyScriptsListView = new System.Windows.Forms.ListView();
             this.LargeImageList = new System.Windows.Forms.ImageList(this.components);
             this.SmallImageList = new System.Windows.Forms.ImageList(this.components);
@@ -56,7 +56,7 @@ namespace Annonceur.Explorer
             this.TargetFolderDeleteToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.TargetRefreshToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.OpenFileDialogScript = new System.Windows.Forms.OpenFileDialog();
-            MyScripsToolStrip = new System.Windows.Forms.ToolStrip();
+            MyScriptsToolStrip = new System.Windows.Forms.ToolStrip();
             MyScriptsAddToolStripButton = new System.Windows.Forms.ToolStripButton();
             MyScriptsImportToolStripButton = new System.Windows.Forms.ToolStripButton();
             toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
@@ -72,18 +72,18 @@ namespace Annonceur.Explorer
             toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             GuidesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             System.Windows.Forms.MenuStrip MenuStrip = new System.Windows.Forms.MenuStrip();
-            MyScripsToolStrip.SuspendLayout();
-            this.MainsSplitContainer.Panel1.SuspendLayout();
-            this.MainsSplitContainer.Panel2.SuspendLayout();
-            this.MainsSplitContainer.SuspendLayout();
+            MyScriptsToolStrip.SuspendLayout();
+            this.MainSplitContainer.Panel1.SuspendLayout();
+            this.MainSplitContainer.Panel2.SuspendLayout();
+            this.MainSplitContainer.SuspendLayout();
             this.TargetsToolStrip.SuspendLayout();
             MenuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
-            // MyScripsToolStrip
+            // MyScriptsToolStrip
             // 
-            MyScripsToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
-            MyScripsToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            MyScriptsToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            MyScriptsToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             MyScriptsAddToolStripButton,
             MyScriptsImportToolStripButton,
             toolStripSeparator1,
@@ -94,10 +94,10 @@ namespace Annonceur.Explorer
             this.MyScriptsPreviewToolStripButton,
             MyScriptsViewToolStripSplitButton,
             MyScriptsRefreshToolStripButton});
-            MyScripsToolStrip.Location = new System.Drawing.Point(0, 0);
-            MyScripsToolStrip.Name = "MyScripsToolStrip";
-            MyScripsToolStrip.Size = new System.Drawing.Size(328, 25);
-            MyScripsToolStrip.TabIndex = 0;
+            MyScriptsToolStrip.Location = new System.Drawing.Point(0, 0);
+            MyScriptsToolStrip.Name = "MyScriptsToolStrip";
+            MyScriptsToolStrip.Size = new System.Drawing.Size(328, 25);
+            MyScriptsToolStrip.TabIndex = 0;
             // 
             // MyScriptsAddToolStripButton
             // 
@@ -301,24 +301,24 @@ namespace Annonceur.Explorer
             GuidesToolStripMenuItem.Text = "Guides";
             GuidesToolStripMenuItem.Click += new System.EventHandler(this.GuidesToolStripMenuItem_Click);
             // 
-            // MainsSplitContainer
+            // MainSplitContainer
             // 
-            this.MainsSplitContainer.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.MainsSplitContainer.Location = new System.Drawing.Point(0, 24);
-            this.MainsSplitContainer.Name = "MainsSplitContainer";
+            this.MainSplitContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.MainSplitContainer.Location = new System.Drawing.Point(0, 24);
+            this.MainSplitContainer.Name = "MainSplitContainer";
             // 
-            // MainsSplitContainer.Panel1
+            // MainSplitContainer.Panel1
             // 
-            this.MainsSplitContainer.Panel1.Controls.Add(this.MyScriptsListView);
-            this.MainsSplitContainer.Panel1.Controls.Add(MyScripsToolStrip);
+            this.MainSplitContainer.Panel1.Controls.Add(this.MyScriptsListView);
+            this.MainSplitContainer.Panel1.Controls.Add(MyScriptsToolStrip);
             // 
-            // MainsSplitContainer.Panel2
+            // MainSplitContainer.Panel2
             // 
-            this.MainsSplitContainer.Panel2.Controls.Add(this.TargetsListView);
-            this.MainsSplitContainer.Panel2.Controls.Add(this.TargetsToolStrip);
-            this.MainsSplitContainer.Size = new System.Drawing.Size(984, 538);
-            this.MainsSplitContainer.SplitterDistance = 328;
-            this.MainsSplitContainer.TabIndex = 0;
+            this.MainSplitContainer.Panel2.Controls.Add(this.TargetsListView);
+            this.MainSplitContainer.Panel2.Controls.Add(this.TargetsToolStrip);
+            this.MainSplitContainer.Size = new System.Drawing.Size(984, 538);
+            this.MainSplitContainer.SplitterDistance = 328;
+            this.MainSplitContainer.TabIndex = 0;
             // 
             // MyScriptsListView
             // 
@@ -478,7 +478,7 @@ namespace Annonceur.Explorer
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(984, 562);
-            this.Controls.Add(this.MainsSplitContainer);
+            this.Controls.Add(this.MainSplitContainer);
             this.Controls.Add(MenuStrip);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "FormMain";
@@ -486,13 +486,13 @@ namespace Annonceur.Explorer
             this.Text = "Explorateur de scripts annonceur";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormMain_FormClosed);
             this.Load += new System.EventHandler(this.FormMain_Load);
-            MyScripsToolStrip.ResumeLayout(false);
-            MyScripsToolStrip.PerformLayout();
-            this.MainsSplitContainer.Panel1.ResumeLayout(false);
-            this.MainsSplitContainer.Panel1.PerformLayout();
-            this.MainsSplitContainer.Panel2.ResumeLayout(false);
-            this.MainsSplitContainer.Panel2.PerformLayout();
-            this.MainsSplitContainer.ResumeLayout(false);
+            MyScriptsToolStrip.ResumeLayout(false);
+            MyScriptsToolStrip.PerformLayout();
+            this.MainSplitContainer.Panel1.ResumeLayout(false);
+            this.MainSplitContainer.Panel1.PerformLayout();
+            this.MainSplitContainer.Panel2.ResumeLayout(false);
+            this.MainSplitContainer.Panel2.PerformLayout();
+            this.MainSplitContainer.ResumeLayout(false);
             this.TargetsToolStrip.ResumeLayout(false);
             this.TargetsToolStrip.PerformLayout();
             MenuStrip.ResumeLayout(false);
@@ -524,6 +524,6 @@ namespace Annonceur.Explorer
         private System.Windows.Forms.ToolStripButton TargetDeleteToolStripButton;
         private System.Windows.Forms.ToolStripButton TargetPreferenceToolStripButton;
         private System.Windows.Forms.ToolStripButton TargetFolderAddToolStripButton;
-        private System.Windows.Forms.SplitContainer MainsSplitContainer;
+        private System.Windows.Forms.SplitContainer MainSplitContainer;
     }
 }

@@ -67,7 +67,7 @@ namespace Annonceur.Explorer
 
             TargetsListView.View = Properties.Settings.Default.TargetsListViewView;
 
-            MainsSplitContainer.SplitterDistance = Properties.Settings.Default.MainSliptterDistance;
+            MainSplitContainer.SplitterDistance = Properties.Settings.Default.MainSliptterDistance;
 
             MyScriptsRefresh();
 
@@ -89,7 +89,7 @@ namespace Annonceur.Explorer
             Properties.Settings.Default.MainLeft = bounds.Left;
             Properties.Settings.Default.MyScriptsListViewView = MyScriptsListView.View;
             Properties.Settings.Default.TargetsListViewView = TargetsListView.View;
-            Properties.Settings.Default.MainSliptterDistance = MainsSplitContainer.SplitterDistance;
+            Properties.Settings.Default.MainSliptterDistance = MainSplitContainer.SplitterDistance;
             Properties.Settings.Default.Save();
 
             // Preferences are saved only on close, so targets added or removed in a session are

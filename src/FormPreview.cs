@@ -124,11 +124,11 @@ namespace Annonceur.Explorer
                             // Copies the file into memory so it is closed after the using block.
                             // GDI+ needs the source stream for the image's lifetime, so the memory
                             // stream is left open.
-                            using (var fileStreem = new FileStream(Path.Combine(_scriptFolder, _script.Files[_playIndex].Nom), FileMode.Open, FileAccess.Read))
+                            using (var fileStream = new FileStream(Path.Combine(_scriptFolder, _script.Files[_playIndex].Nom), FileMode.Open, FileAccess.Read))
                             {
                                 var memoryStream = new MemoryStream();
 
-                                CopyTo(fileStreem, memoryStream);
+                                CopyTo(fileStream, memoryStream);
 
                                 memoryStream.Seek(0, SeekOrigin.Begin);
 

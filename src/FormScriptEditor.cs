@@ -8,7 +8,7 @@ namespace Annonceur.Explorer
     public partial class FormScriptEditor : System.Windows.Forms.Form
     {
         private readonly string _uriFolder;
-        private System.Windows.Forms.ListViewItem _curentSelectedItem;
+        private System.Windows.Forms.ListViewItem _currentSelectedItem;
 
         /// <summary>
         /// These lists decide what can be dropped or added. A file whose extension is in neither
@@ -55,7 +55,7 @@ namespace Annonceur.Explorer
         /// </summary>
         private void FilesListView_ItemSelectionChanged(object sender, System.Windows.Forms.ListViewItemSelectionChangedEventArgs e)
         {
-            _curentSelectedItem = null;
+            _currentSelectedItem = null;
 
             DeleteToolStripButton.Enabled = FilesListView.SelectedItems.Count > 0;
             // Up and Down need exactly one selection that is not already at the matching end of
@@ -73,7 +73,7 @@ namespace Annonceur.Explorer
             DureeToolStripTextBox.Enabled = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedItems[0].ImageIndex == 0;
             DureeToolStripTextBox.Text = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedItems[0].ImageIndex == 0 ? FilesListView.SelectedItems[0].SubItems[2].Text : null;
 
-            _curentSelectedItem = FilesListView.SelectedItems.Count == 1 ? FilesListView.SelectedItems[0] : null;
+            _currentSelectedItem = FilesListView.SelectedItems.Count == 1 ? FilesListView.SelectedItems[0] : null;
         }
 
         /// <summary>
@@ -195,18 +195,18 @@ namespace Annonceur.Explorer
         /// </summary>
         private void NbFoisToolStripTextBox_TextChanged(object sender, EventArgs e)
         {
-            if (_curentSelectedItem != null)
+            if (_currentSelectedItem != null)
             {
-                _curentSelectedItem.SubItems[1].Text = NbFoisToolStripTextBox.Text;
+                _currentSelectedItem.SubItems[1].Text = NbFoisToolStripTextBox.Text;
                 SaveToolStripButton.Enabled = true;
             }
         }
 
         private void DureeToolStripTextBox_TextChanged(object sender, EventArgs e)
         {
-            if (_curentSelectedItem != null)
+            if (_currentSelectedItem != null)
             {
-                _curentSelectedItem.SubItems[2].Text = DureeToolStripTextBox.Text;
+                _currentSelectedItem.SubItems[2].Text = DureeToolStripTextBox.Text;
                 SaveToolStripButton.Enabled = true;
             }
         }
