@@ -85,8 +85,7 @@ namespace Annonceur.Explorer
 
         private XDocument LectureFichier(string fileName)
         {
-            XDocument document = XDocument.Load(fileName);
-            return document;
+            return XDocument.Load(fileName);
         }
 
         /// <summary>

@@ -63,15 +63,15 @@ namespace Annonceur.Explorer
             UpToolStripButton.Enabled = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedIndices[0] > 0;
             DownToolStripButton.Enabled = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedIndices[0] < FilesListView.Items.Count - 1;
 
-            // ImageIndex 1 marks a video, so only videos expose a repeat count.
-            NbFoisToolStripLabel.Enabled = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedItems[0].ImageIndex == 1;
-            NbFoisToolStripTextBox.Enabled = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedItems[0].ImageIndex == 1;
-            NbFoisToolStripTextBox.Text = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedItems[0].ImageIndex == 1 ? FilesListView.SelectedItems[0].SubItems[1].Text : null;
+            // Only videos expose a repeat count.
+            NbFoisToolStripLabel.Enabled = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedItems[0].ImageIndex == (int)ScriptFileType.Video;
+            NbFoisToolStripTextBox.Enabled = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedItems[0].ImageIndex == (int)ScriptFileType.Video;
+            NbFoisToolStripTextBox.Text = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedItems[0].ImageIndex == (int)ScriptFileType.Video ? FilesListView.SelectedItems[0].SubItems[1].Text : null;
 
-            // ImageIndex 0 marks an image, so only images expose a duration.
-            DureeToolStripLabel.Enabled = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedItems[0].ImageIndex == 0;
-            DureeToolStripTextBox.Enabled = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedItems[0].ImageIndex == 0;
-            DureeToolStripTextBox.Text = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedItems[0].ImageIndex == 0 ? FilesListView.SelectedItems[0].SubItems[2].Text : null;
+            // Only images expose a duration.
+            DureeToolStripLabel.Enabled = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedItems[0].ImageIndex == (int)ScriptFileType.Image;
+            DureeToolStripTextBox.Enabled = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedItems[0].ImageIndex == (int)ScriptFileType.Image;
+            DureeToolStripTextBox.Text = FilesListView.SelectedItems.Count == 1 && FilesListView.SelectedItems[0].ImageIndex == (int)ScriptFileType.Image ? FilesListView.SelectedItems[0].SubItems[2].Text : null;
 
             _currentSelectedItem = FilesListView.SelectedItems.Count == 1 ? FilesListView.SelectedItems[0] : null;
         }
@@ -250,11 +250,11 @@ namespace Annonceur.Explorer
 
                 if (_imagesExt.Contains(Path.GetExtension(fileName), StringComparer.OrdinalIgnoreCase))
                 {
-                    item.ImageIndex = 0;
+                    item.ImageIndex = (int)ScriptFileType.Image;
                 }
                 else if (_videoExt.Contains(Path.GetExtension(fileName), StringComparer.OrdinalIgnoreCase))
                 {
-                    item.ImageIndex = 1;
+                    item.ImageIndex = (int)ScriptFileType.Video;
                 }
                 else
                 {
@@ -267,8 +267,8 @@ namespace Annonceur.Explorer
                 }
 
                 // New videos play once, and new images use the default duration from the settings.
-                item.SubItems.Add(new System.Windows.Forms.ListViewItem.ListViewSubItem(item, item.ImageIndex == 1 ? "1" : null));
-                item.SubItems.Add(new System.Windows.Forms.ListViewItem.ListViewSubItem(item, item.ImageIndex == 0 ? Properties.Settings.Default.DureeParDefaut.ToString() : null));
+                item.SubItems.Add(new System.Windows.Forms.ListViewItem.ListViewSubItem(item, item.ImageIndex == (int)ScriptFileType.Video ? "1" : null));
+                item.SubItems.Add(new System.Windows.Forms.ListViewItem.ListViewSubItem(item, item.ImageIndex == (int)ScriptFileType.Image ? Properties.Settings.Default.DureeParDefaut.ToString() : null));
 
                 FilesListView.Items.Add(item);
                 SaveToolStripButton.Enabled = true;
